@@ -31,6 +31,7 @@ namespace ShutdownManager
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.Modegpb = new System.Windows.Forms.GroupBox();
+            this.Sleep = new System.Windows.Forms.RadioButton();
             this.Logoff = new System.Windows.Forms.RadioButton();
             this.Restat = new System.Windows.Forms.RadioButton();
             this.radioButton1 = new System.Windows.Forms.RadioButton();
@@ -58,14 +59,26 @@ namespace ShutdownManager
             // 
             // Modegpb
             // 
+            this.Modegpb.Controls.Add(this.Sleep);
             this.Modegpb.Controls.Add(this.Logoff);
             this.Modegpb.Controls.Add(this.Restat);
             this.Modegpb.Controls.Add(this.radioButton1);
             this.Modegpb.Location = new System.Drawing.Point(12, 3);
             this.Modegpb.Name = "Modegpb";
-            this.Modegpb.Size = new System.Drawing.Size(159, 46);
+            this.Modegpb.Size = new System.Drawing.Size(159, 68);
             this.Modegpb.TabIndex = 0;
             this.Modegpb.TabStop = false;
+            // 
+            // Sleep
+            // 
+            this.Sleep.AutoSize = true;
+            this.Sleep.Location = new System.Drawing.Point(6, 39);
+            this.Sleep.Name = "Sleep";
+            this.Sleep.Size = new System.Drawing.Size(47, 16);
+            this.Sleep.TabIndex = 3;
+            this.Sleep.Text = "休眠";
+            this.Sleep.UseVisualStyleBackColor = true;
+            this.Sleep.CheckedChanged += new System.EventHandler(this.Sleep_CheckedChanged);
             // 
             // Logoff
             // 
@@ -107,7 +120,7 @@ namespace ShutdownManager
             this.Howdo.Controls.Add(this.Counttextbox);
             this.Howdo.Controls.Add(this.Countrb);
             this.Howdo.Controls.Add(this.Gogogo);
-            this.Howdo.Location = new System.Drawing.Point(12, 55);
+            this.Howdo.Location = new System.Drawing.Point(12, 77);
             this.Howdo.Name = "Howdo";
             this.Howdo.Size = new System.Drawing.Size(159, 89);
             this.Howdo.TabIndex = 1;
@@ -147,7 +160,7 @@ namespace ShutdownManager
             // 
             // Gobtn
             // 
-            this.Gobtn.Location = new System.Drawing.Point(12, 150);
+            this.Gobtn.Location = new System.Drawing.Point(12, 172);
             this.Gobtn.Name = "Gobtn";
             this.Gobtn.Size = new System.Drawing.Size(159, 23);
             this.Gobtn.TabIndex = 3;
@@ -158,7 +171,7 @@ namespace ShutdownManager
             // topMostcheckb
             // 
             this.topMostcheckb.AutoSize = true;
-            this.topMostcheckb.Location = new System.Drawing.Point(12, 179);
+            this.topMostcheckb.Location = new System.Drawing.Point(12, 201);
             this.topMostcheckb.Name = "topMostcheckb";
             this.topMostcheckb.Size = new System.Drawing.Size(96, 16);
             this.topMostcheckb.TabIndex = 4;
@@ -234,7 +247,7 @@ namespace ShutdownManager
             // 
             this.label1.AutoSize = true;
             this.label1.ForeColor = System.Drawing.Color.Gray;
-            this.label1.Location = new System.Drawing.Point(10, 204);
+            this.label1.Location = new System.Drawing.Point(10, 226);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(137, 12);
             this.label1.TabIndex = 6;
@@ -244,7 +257,7 @@ namespace ShutdownManager
             // 
             this.aboutBtn.Cursor = System.Windows.Forms.Cursors.Hand;
             this.aboutBtn.Image = global::ShutdownManager.Properties.Resources.information1;
-            this.aboutBtn.Location = new System.Drawing.Point(144, 175);
+            this.aboutBtn.Location = new System.Drawing.Point(144, 197);
             this.aboutBtn.Name = "aboutBtn";
             this.aboutBtn.Size = new System.Drawing.Size(27, 26);
             this.aboutBtn.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
@@ -256,7 +269,7 @@ namespace ShutdownManager
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(182, 225);
+            this.ClientSize = new System.Drawing.Size(182, 247);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.aboutBtn);
             this.Controls.Add(this.topMostcheckb);

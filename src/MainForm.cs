@@ -9,6 +9,7 @@ namespace ShutdownManager
         private GroupBox Howdo;
         private Button Gobtn;
         public RadioButton Logoff;
+        public RadioButton Sleep;
         public RadioButton Restat;
         public RadioButton radioButton1;
         public TextBox Counttextbox;
