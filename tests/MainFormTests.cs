@@ -1,3 +1,6 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace ShutdownManager.Tests
@@ -30,6 +33,78 @@ namespace ShutdownManager.Tests
                 form.Logoff.Checked = true;
                 Ui.Click(form, "Gobtn_Click");
                 Assert.Equal(new[] { "shutdown /h", "shutdown /l /t 00" }, Ui.Lines(log, 2));
+            }
+        }
+
+        [Fact]
+        public void CountdownRunsShutdownOnceOnTheTickAfterZero()
+        {
+            var log = Ui.NewLog();
+            using (var form = new MainForm())
+            {
+                form.Show();
+                form.Logoff.Checked = true;
+                form.Countrb.Checked = true;
+                Assert.True(form.Counttextbox.Enabled);
+                form.Counttextbox.Text = "3";
+                Ui.Click(form, "Gobtn_Click");
+                Assert.False(form.Visible);
+                using (var count = Application.OpenForms.OfType<Countfrm>().Single())
+                {
+                    Assert.Equal("/l /t 00", Ui.Get<string>(count, "mode"));
+                    var bar = Ui.Get<ProgressBar>(count, "countBar");
+                    for (int left = 2; left >= 0; left--)
+                    {
+                        Ui.Click(count, "Timer1_Tick");
+                        Assert.Equal(left, bar.Value);
+                        Assert.Equal(left + "毫秒后关机", Ui.Get<ToolStripTextBox>(count, "nowTimetxb").Text);
+                    }
+                    Assert.False(File.Exists(log));
+                    Ui.Click(count, "Timer1_Tick");
+                    Assert.Equal(new[] { "shutdown /l /t 00" }, Ui.Lines(log, 1));
+                    Assert.False(Ui.Get<Timer>(count, "timer1").Enabled);
+                }
+            }
+        }
+
+        [Fact]
+        public void TimeThatIsNotAWholeNumberWarnsAndOpensNoCountdown()
+        {
+            using (var form = new MainForm())
+            {
+                form.Countrb.Checked = true;
+                var quickSet = Ui.Get<ToolStripTextBox>(form, "quickSetTextBox");
+                Assert.True(Ui.Warns(() => Ui.Click(form, "Gobtn_Click")));
+                form.Counttextbox.Text = "abc";
+                Assert.True(Ui.Warns(() => Ui.Click(form, "Counttextbox_Leave")));
+                Assert.True(Ui.Warns(() => Ui.Click(form, "QuickSetMenuItem_Click")));
+                quickSet.Text = "abc";
+                Assert.True(Ui.Warns(() => Ui.Click(form, "QuickSetTextBox_Leave")));
+                Assert.Empty(Application.OpenForms.OfType<Countfrm>());
+                form.Counttextbox.Text = quickSet.Text = "7";
+                Assert.False(Ui.Warns(() => Ui.Click(form, "Counttextbox_Leave")));
+                Assert.False(Ui.Warns(() => Ui.Click(form, "QuickSetTextBox_Leave")));
+            }
+        }
+
+        [Fact]
+        public void QuickSetFromTheTrayStartsACountdownAndHides()
+        {
+            using (var form = new MainForm())
+            {
+                form.Show();
+                var icon = Ui.Get<NotifyIcon>(form, "notifyIcon1");
+                icon.Visible = true;
+                form.Restat.Checked = true;
+                Ui.Get<ToolStripTextBox>(form, "quickSetTextBox").Text = "5";
+                Ui.Click(form, "QuickSetMenuItem_Click");
+                Assert.False(icon.Visible);
+                Assert.False(form.Visible);
+                using (var count = Application.OpenForms.OfType<Countfrm>().Single())
+                {
+                    Assert.Equal("/r /t 00", Ui.Get<string>(count, "mode"));
+                    Assert.Equal(5, Ui.Get<ProgressBar>(count, "countBar").Value);
+                }
             }
         }
     }

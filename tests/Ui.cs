@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -42,6 +43,30 @@ namespace ShutdownManager.Tests
         public static void Click(object form, string handler, EventArgs e = null)
         {
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e ?? EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs the action and tells whether it showed the 错误 message box, which a timer started
+        /// just before closes from inside the box's modal loop.
+        /// </summary>
+        public static bool Warns(Action action)
+        {
+            bool warned = false;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "错误");
+                    if (box != null)
+                    {
+                        warned = true;
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return warned;
         }
 
         public static T Get<T>(object form, string field)
