@@ -10,9 +10,10 @@ namespace ShutdownManager
         MainForm mainForm = new MainForm();
         private string mode = "";
         private int nowtime = 0;
+        private Stopwatch watch = new Stopwatch();
         /// <summary>
         /// Creates the countdown. The bar, its maximum and nowtime all start at time, so the bar
-        /// and the counter fall together, one unit per tick. The time value must be at least zero,
+        /// and the counter fall together, one unit per millisecond. The time value must be at least zero,
         /// because ProgressBar rejects a negative Maximum.
         /// </summary>
         public Countfrm(int time, string shutmode)
@@ -23,18 +24,20 @@ namespace ShutdownManager
             countBar.Value = countBar.Maximum;
             mode = shutmode;
             timer1.Enabled = true;
+            watch.Start();
         }
         /// <summary>
-        /// Each tick takes one unit off the bar and the counter. Once the bar reaches its minimum,
-        /// the next tick stops the timer and runs shutdown with the stored mode string as its
-        /// arguments. For example, with time = 3 the shutdown starts on the fourth tick.
+        /// Each tick sets the bar and the counter to the milliseconds left, the time less what the
+        /// stopwatch has counted. Once the bar reaches its minimum, the next tick stops the timer
+        /// and runs shutdown with the stored mode string as its arguments. For example, with
+        /// time = 3 the shutdown starts on the first tick after the one that finds 3 ms gone.
         /// </summary>
         private void Timer1_Tick(object sender, EventArgs e)
         {
             if(countBar.Value> countBar.Minimum)
             {
-                countBar.Value--;
-                nowtime--;
+                nowtime = Math.Max(countBar.Minimum, countBar.Maximum - (int)watch.ElapsedMilliseconds);
+                countBar.Value = nowtime;
                 nowTimetxb.Text = Convert.ToString(nowtime) + "毫秒后关机";
             }
             else
@@ -47,6 +50,7 @@ namespace ShutdownManager
                 p.StartInfo.CreateNoWindow = true;
                 p.StartInfo.Arguments = mode;
                 p.Start();
+                p.Dispose();
             }
         }
 
@@ -67,6 +71,7 @@ namespace ShutdownManager
             if(timer1.Enabled == true)
             {
                 timer1.Enabled = false;
+                watch.Stop();
                 pauseBtn.Text = "恢复";
                 pauseBtn1.Text = "恢复";
                 this.Text = "倒数关机-已暂停";
@@ -76,6 +81,7 @@ namespace ShutdownManager
             else
             {
                 timer1.Enabled = true;
+                watch.Start();
                 pauseBtn.Text = "暂停";
                 pauseBtn1.Text = "暂停";
                 this.Text = "倒数关机";
@@ -113,6 +119,7 @@ namespace ShutdownManager
             if (timer1.Enabled == true)
             {
                 timer1.Enabled = false;
+                watch.Stop();
                 pauseBtn.Text = "恢复";
                 pauseBtn1.Text = "恢复";
                 this.Text = "倒数关机-已暂停";
@@ -122,6 +129,7 @@ namespace ShutdownManager
             else
             {
                 timer1.Enabled = true;
+                watch.Start();
                 pauseBtn.Text = "暂停";
                 pauseBtn1.Text = "暂停";
                 this.Text = "倒数关机";
@@ -143,6 +151,7 @@ namespace ShutdownManager
             shuttingIcon.Visible = false;
             this.ShowInTaskbar = true;
             this.Show();
+            this.WindowState = FormWindowState.Normal;
         }
 
         private void ExitBtn1_Click(object sender, EventArgs e)
@@ -156,6 +165,7 @@ namespace ShutdownManager
             shuttingIcon.Visible = false;
             this.ShowInTaskbar = true;
             this.Show();
+            this.WindowState = FormWindowState.Normal;
         }
 
         /// <summary>

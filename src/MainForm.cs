@@ -52,14 +52,14 @@ namespace ShutdownManager
             if (Countrb.Checked == true)
             {
                 int count;
-                if (!int.TryParse(Counttextbox.Text, out count))
+                if (!int.TryParse(Counttextbox.Text, out count) || count < 0)
                 {
                     MessageBox.Show("请输入正确的时间", "错误", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     Counttextbox.Focus();
                     return;
                 }
-                // The value is passed on in milliseconds, as the label states. TryParse also
-                // accepts zero and negative numbers, for example "-5".
+                // The value is passed on in milliseconds, as the label states. Zero is accepted; a
+                // negative number such as "-5" is refused, as Countfrm's ProgressBar rejects it.
                 Countfrm countfrm = new Countfrm(count, Mode);
                 countfrm.Show();
                 // Hidden rather than closed, so this form and its tray icon stay alive while
@@ -136,6 +136,7 @@ namespace ShutdownManager
             notifyIcon1.Visible = false;
             this.ShowInTaskbar = true;
             this.Show();
+            this.WindowState = FormWindowState.Normal;
         }
 
         private void ShowMenuItem_Click(object sender, EventArgs e)
@@ -143,6 +144,7 @@ namespace ShutdownManager
             notifyIcon1.Visible = false;
             this.ShowInTaskbar = true;
             this.Show();
+            this.WindowState = FormWindowState.Normal;
         }
 
         private void CloseMenuItem_Click(object sender, EventArgs e)
@@ -162,7 +164,7 @@ namespace ShutdownManager
             else
             {
                 MessageBox.Show("请输入正确的时间", "错误", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                Counttextbox.Focus();
+                quickSetTextBox.Focus();
             }
         }
 
@@ -171,7 +173,7 @@ namespace ShutdownManager
             int num;
             // Only text that parses reaches Convert.ToInt32 below, so that call cannot throw on
             // format.
-            if (int.TryParse(quickSetTextBox.Text, out num))
+            if (int.TryParse(quickSetTextBox.Text, out num) && num >= 0)
             {
                 Countfrm countfrm = new Countfrm(Convert.ToInt32(quickSetTextBox.Text), Mode);
                 countfrm.Show();
@@ -182,7 +184,7 @@ namespace ShutdownManager
             else
             {
                 MessageBox.Show("请输入正确的时间", "错误", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                Counttextbox.Focus();
+                quickSetTextBox.Focus();
             }
         }
 

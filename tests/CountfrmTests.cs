@@ -14,12 +14,16 @@ namespace ShutdownManager.Tests
         {
             foreach (var handler in new[] { "PauceBtn_Click", "PauseBtn1_Click" })
             {
-                using (var count = new Countfrm(10, "/s /t 00"))
+                using (var count = new Countfrm(1000, "/s /t 00"))
                 {
                     Ui.Click(count, handler);
                     AssertState(count, false, "恢复", "倒数关机-已暂停", "已暂停", Color.Yellow);
+                    System.Threading.Thread.Sleep(300);
                     Ui.Click(count, handler);
                     AssertState(count, true, "暂停", "倒数关机", "即将关机", Color.White);
+                    // The time spent paused is not counted.
+                    Ui.Click(count, "Timer1_Tick");
+                    Assert.InRange(Ui.Get<ProgressBar>(count, "countBar").Value, 801, 1000);
                 }
             }
         }

@@ -37,7 +37,7 @@ namespace ShutdownManager.Tests
         }
 
         [Fact]
-        public void CountdownRunsShutdownOnceOnTheTickAfterZero()
+        public void CountdownRunsShutdownOnceOnTheTickAfterItsMillisecondsRunOut()
         {
             var log = Ui.NewLog();
             using (var form = new MainForm())
@@ -46,19 +46,19 @@ namespace ShutdownManager.Tests
                 form.Logoff.Checked = true;
                 form.Countrb.Checked = true;
                 Assert.True(form.Counttextbox.Enabled);
-                form.Counttextbox.Text = "3";
+                form.Counttextbox.Text = "500";
                 Ui.Click(form, "Gobtn_Click");
                 Assert.False(form.Visible);
                 using (var count = Application.OpenForms.OfType<Countfrm>().Single())
                 {
                     Assert.Equal("/l /t 00", Ui.Get<string>(count, "mode"));
                     var bar = Ui.Get<ProgressBar>(count, "countBar");
-                    for (int left = 2; left >= 0; left--)
-                    {
-                        Ui.Click(count, "Timer1_Tick");
-                        Assert.Equal(left, bar.Value);
-                        Assert.Equal(left + "毫秒后关机", Ui.Get<ToolStripTextBox>(count, "nowTimetxb").Text);
-                    }
+                    Ui.Click(count, "Timer1_Tick");
+                    Assert.InRange(bar.Value, 1, 500);
+                    System.Threading.Thread.Sleep(500);
+                    Ui.Click(count, "Timer1_Tick");
+                    Assert.Equal(0, bar.Value);
+                    Assert.Equal("0毫秒后关机", Ui.Get<ToolStripTextBox>(count, "nowTimetxb").Text);
                     Assert.False(File.Exists(log));
                     Ui.Click(count, "Timer1_Tick");
                     Assert.Equal(new[] { "shutdown /l /t 00" }, Ui.Lines(log, 1));
@@ -68,7 +68,7 @@ namespace ShutdownManager.Tests
         }
 
         [Fact]
-        public void TimeThatIsNotAWholeNumberWarnsAndOpensNoCountdown()
+        public void TimeThatIsNotAWholeNumberOrIsNegativeWarnsAndOpensNoCountdown()
         {
             using (var form = new MainForm())
             {
@@ -80,6 +80,9 @@ namespace ShutdownManager.Tests
                 Assert.True(Ui.Warns(() => Ui.Click(form, "QuickSetMenuItem_Click")));
                 quickSet.Text = "abc";
                 Assert.True(Ui.Warns(() => Ui.Click(form, "QuickSetTextBox_Leave")));
+                form.Counttextbox.Text = quickSet.Text = "-5";
+                Assert.True(Ui.Warns(() => Ui.Click(form, "Gobtn_Click")));
+                Assert.True(Ui.Warns(() => Ui.Click(form, "QuickSetMenuItem_Click")));
                 Assert.Empty(Application.OpenForms.OfType<Countfrm>());
                 form.Counttextbox.Text = quickSet.Text = "7";
                 Assert.False(Ui.Warns(() => Ui.Click(form, "Counttextbox_Leave")));
