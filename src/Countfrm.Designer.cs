@@ -92,7 +92,7 @@ namespace ShutdownManager
             this.pauseBtn.TabIndex = 0;
             this.pauseBtn.Text = "暂停";
             this.pauseBtn.UseVisualStyleBackColor = true;
-            this.pauseBtn.Click += new System.EventHandler(this.PauceBtn_Click);
+            this.pauseBtn.Click += new System.EventHandler(this.PauseBtn_Click);
             // 
             // shuttingIcon
             // 

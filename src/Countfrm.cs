@@ -66,7 +66,7 @@ namespace ShutdownManager
             this.Close();
         }
 
-        private void PauceBtn_Click(object sender, EventArgs e)
+        private void PauseBtn_Click(object sender, EventArgs e)
         {
             if(timer1.Enabled == true)
             {

@@ -12,7 +12,7 @@ namespace ShutdownManager.Tests
         [Fact]
         public void PauseAndResumeFromTheButtonAndTheTray()
         {
-            foreach (var handler in new[] { "PauceBtn_Click", "PauseBtn1_Click" })
+            foreach (var handler in new[] { "PauseBtn_Click", "PauseBtn1_Click" })
             {
                 using (var count = new Countfrm(1000, "/s /t 00"))
                 {
