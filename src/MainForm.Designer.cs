@@ -33,7 +33,7 @@ namespace ShutdownManager
             this.Modegpb = new System.Windows.Forms.GroupBox();
             this.Sleep = new System.Windows.Forms.RadioButton();
             this.Logoff = new System.Windows.Forms.RadioButton();
-            this.Restat = new System.Windows.Forms.RadioButton();
+            this.Restart = new System.Windows.Forms.RadioButton();
             this.radioButton1 = new System.Windows.Forms.RadioButton();
             this.Howdo = new System.Windows.Forms.GroupBox();
             this.Counttextbox = new System.Windows.Forms.TextBox();
@@ -61,7 +61,7 @@ namespace ShutdownManager
             // 
             this.Modegpb.Controls.Add(this.Sleep);
             this.Modegpb.Controls.Add(this.Logoff);
-            this.Modegpb.Controls.Add(this.Restat);
+            this.Modegpb.Controls.Add(this.Restart);
             this.Modegpb.Controls.Add(this.radioButton1);
             this.Modegpb.Location = new System.Drawing.Point(12, 3);
             this.Modegpb.Name = "Modegpb";
@@ -91,16 +91,16 @@ namespace ShutdownManager
             this.Logoff.UseVisualStyleBackColor = true;
             this.Logoff.CheckedChanged += new System.EventHandler(this.Logoff_CheckedChanged);
             // 
-            // Restat
+            // Restart
             // 
-            this.Restat.AutoSize = true;
-            this.Restat.Location = new System.Drawing.Point(59, 17);
-            this.Restat.Name = "Restat";
-            this.Restat.Size = new System.Drawing.Size(47, 16);
-            this.Restat.TabIndex = 1;
-            this.Restat.Text = "重启";
-            this.Restat.UseVisualStyleBackColor = true;
-            this.Restat.CheckedChanged += new System.EventHandler(this.Restat_CheckedChanged);
+            this.Restart.AutoSize = true;
+            this.Restart.Location = new System.Drawing.Point(59, 17);
+            this.Restart.Name = "Restart";
+            this.Restart.Size = new System.Drawing.Size(47, 16);
+            this.Restart.TabIndex = 1;
+            this.Restart.Text = "重启";
+            this.Restart.UseVisualStyleBackColor = true;
+            this.Restart.CheckedChanged += new System.EventHandler(this.Restart_CheckedChanged);
             // 
             // radioButton1
             // 

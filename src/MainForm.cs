@@ -10,7 +10,7 @@ namespace ShutdownManager
         private Button Gobtn;
         public RadioButton Logoff;
         public RadioButton Sleep;
-        public RadioButton Restat;
+        public RadioButton Restart;
         public RadioButton radioButton1;
         public TextBox Counttextbox;
         public RadioButton Countrb;
@@ -107,7 +107,7 @@ namespace ShutdownManager
             Mode = "/p";
         }
 
-        private void Restat_CheckedChanged(object sender, EventArgs e)
+        private void Restart_CheckedChanged(object sender, EventArgs e)
         {
             Mode = "/r /t 00";
         }

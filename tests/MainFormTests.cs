@@ -14,7 +14,7 @@ namespace ShutdownManager.Tests
             using (var form = new MainForm())
             {
                 Assert.NotNull(form.Icon);
-                form.Restat.Checked = true;
+                form.Restart.Checked = true;
                 form.Gogogo.Checked = true;
                 Ui.Click(form, "Gobtn_Click");
                 Assert.Equal(new[] { "shutdown /r /t 00" }, Ui.Lines(log, 1));
@@ -98,7 +98,7 @@ namespace ShutdownManager.Tests
                 form.Show();
                 var icon = Ui.Get<NotifyIcon>(form, "notifyIcon1");
                 icon.Visible = true;
-                form.Restat.Checked = true;
+                form.Restart.Checked = true;
                 Ui.Get<ToolStripTextBox>(form, "quickSetTextBox").Text = "5";
                 Ui.Click(form, "QuickSetMenuItem_Click");
                 Assert.False(icon.Visible);
