@@ -171,11 +171,9 @@ namespace ShutdownManager
         private void QuickSetMenuItem_Click(object sender, EventArgs e)
         {
             int num;
-            // Only text that parses reaches Convert.ToInt32 below, so that call cannot throw on
-            // format.
             if (int.TryParse(quickSetTextBox.Text, out num) && num >= 0)
             {
-                Countfrm countfrm = new Countfrm(Convert.ToInt32(quickSetTextBox.Text), Mode);
+                Countfrm countfrm = new Countfrm(num, Mode);
                 countfrm.Show();
                 // Hiding the icon means the tray cannot reopen the form during the countdown.
                 notifyIcon1.Visible = false;
